@@ -67,7 +67,7 @@ public partial class About: Form
         // Tag is read as the URL, so a Tag that is a non-string would make the cast throw. A
         // sender that is neither Button nor LinkLabel leaves url empty, and Process.Start is then
         // called with it.
-        System.Diagnostics.Process.Start(url);
+        System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(url) { UseShellExecute = true });
     }
     
 }
