@@ -6,7 +6,7 @@ partial class About
     private System.Windows.Forms.Button button_linkedin;
     private System.Windows.Forms.Button button_medium;
     private System.Windows.Forms.Button button_github;
-    private System.Windows.Forms.Label label_dbd_schemas;
+    private System.Windows.Forms.Label label_about;
     private System.Windows.Forms.Label label_contactUs;
     private System.Windows.Forms.Panel panel_contactUs;
     private System.Windows.Forms.LinkLabel linkLabel_github;
@@ -36,7 +36,7 @@ partial class About
         this.button_medium = new System.Windows.Forms.Button();
         this.button_github = new System.Windows.Forms.Button();
         this.label_contactUs = new System.Windows.Forms.Label();
-        this.label_dbd_schemas = new System.Windows.Forms.Label();
+        this.label_about = new System.Windows.Forms.Label();
         this.panel_contactUs.SuspendLayout();
         this.SuspendLayout();
         // 
@@ -181,20 +181,20 @@ partial class About
         this.label_contactUs.Text = "CONTACT US";
         this.label_contactUs.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
         // 
-        // label_dbd_schemas
+        // label_about
         // 
-        this.label_dbd_schemas.BackColor = System.Drawing.Color.FromArgb(51, 63, 79);
-        this.label_dbd_schemas.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-        this.label_dbd_schemas.ForeColor = System.Drawing.Color.WhiteSmoke;
-        this.label_dbd_schemas.Image = global::DBSearcher.Properties.Resources.info_white;
-        this.label_dbd_schemas.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
-        this.label_dbd_schemas.Location = new System.Drawing.Point(12, 12);
-        this.label_dbd_schemas.Name = "label_dbd_schemas";
-        this.label_dbd_schemas.Padding = new System.Windows.Forms.Padding(6, 0, 4, 0);
-        this.label_dbd_schemas.Size = new System.Drawing.Size(920, 31);
-        this.label_dbd_schemas.TabIndex = 557;
-        this.label_dbd_schemas.Text = "ABOUT";
-        this.label_dbd_schemas.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+        this.label_about.BackColor = System.Drawing.Color.FromArgb(51, 63, 79);
+        this.label_about.Font = new System.Drawing.Font("Segoe UI Semibold", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+        this.label_about.ForeColor = System.Drawing.Color.WhiteSmoke;
+        this.label_about.Image = global::DBSearcher.Properties.Resources.info_white;
+        this.label_about.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
+        this.label_about.Location = new System.Drawing.Point(12, 12);
+        this.label_about.Name = "label_about";
+        this.label_about.Padding = new System.Windows.Forms.Padding(6, 0, 4, 0);
+        this.label_about.Size = new System.Drawing.Size(920, 31);
+        this.label_about.TabIndex = 557;
+        this.label_about.Text = "ABOUT";
+        this.label_about.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
         // 
         // About
         // 
@@ -202,7 +202,7 @@ partial class About
         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
         this.ClientSize = new System.Drawing.Size(944, 641);
         this.Controls.Add(this.label_contactUs);
-        this.Controls.Add(this.label_dbd_schemas);
+        this.Controls.Add(this.label_about);
         this.Controls.Add(this.panel_contactUs);
         this.Controls.Add(this.textBox_about);
         this.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
