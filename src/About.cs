@@ -53,14 +53,12 @@ public partial class About: Form
     {
         string url = String.Empty;
 
-        if (sender is Button)
+        if (sender is Button button)
         {
-            var button = (Button)sender;
             url = (string)button.Tag;
         }
-        else if (sender is LinkLabel)
+        else if (sender is LinkLabel label)
         {
-            var label = (LinkLabel)sender;
             url = (string)label.Tag;
         }
 
